@@ -28,7 +28,7 @@ public static class UIDataResponseMapper
     {
         // Modules, sub-modules and items keep the reply's order. A module Id that is not a valid
         // GUID makes Guid.Parse throw, and the whole menu fails. Icon positions that do not parse
-        // fall back to Izquierda. TryParse is case-sensitive here and also accepts numeric
+        // fall back to start (left). TryParse is case-sensitive here and also accepts numeric
         // strings, even outside the defined members.
         var menu = response.Menu.Select(x => new MenuUDIData
         {
@@ -42,7 +42,7 @@ public static class UIDataResponseMapper
                 Link = y.Link,
                 PosicionIcono = Enum.TryParse(y.PosicionIcono, out PosicionIconoBoton result)
                     ? (PosicionIconoBoton)result
-                    : PosicionIconoBoton.Izquierda,
+                    : PosicionIconoBoton.start,
                 RolesPermitidos = y.RolesPermitidos,
                 Items = y.Items.Select(z => new ItemUIData
                 {
@@ -53,7 +53,7 @@ public static class UIDataResponseMapper
                     Descripcion = z.Descripcion,
                     PosicionIcono = Enum.TryParse(z.PosicionIcono, out PosicionIconoBoton result1)
                         ? (PosicionIconoBoton)result1
-                        : PosicionIconoBoton.Izquierda
+                        : PosicionIconoBoton.start
                 }).ToList()
             }).ToList()
         }).ToList();
@@ -85,7 +85,7 @@ public static class UIDataResponseMapper
     public static PaginaDTO Map<T>(ObtenerPaginaResponse response)
     {
         // Section text positions that do not parse become default(PosicionTexto), the enum's zero
-        // value, while button icon positions fall back to Izquierda. The reply must carry
+        // value, while button icon positions fall back to start (left). The reply must carry
         // BotonNavegacion and its Navegacion: Google.Protobuf leaves unset message fields null, so
         // reading them throws NullReferenceException.
         var paginaDto = new PaginaDTO
@@ -127,7 +127,7 @@ public static class UIDataResponseMapper
                     PosicionIcono = Enum.TryParse(accionesResponse.PosicionIcono,
                         out PosicionIconoBoton result)
                         ? (PosicionIconoBoton)result
-                        : PosicionIconoBoton.Izquierda,
+                        : PosicionIconoBoton.start,
                     Variante = accionesResponse.Variante
                 })
                 .ToList(),
@@ -140,7 +140,7 @@ public static class UIDataResponseMapper
                     Enum.TryParse(response.BotonNavegacion.PosicionIcono,
                         out PosicionIconoBoton result)
                         ? (PosicionIconoBoton)result
-                        : PosicionIconoBoton.Izquierda,
+                        : PosicionIconoBoton.start,
                 Variante = response.BotonNavegacion.Variante,
                 Navegacion = new Navegacion
                 {
