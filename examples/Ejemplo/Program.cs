@@ -1,4 +1,4 @@
-// Makes each of the library's nine calls once against the service at the URL given as the first
+// Makes each of the library's eight calls once against the service at the URL given as the first
 // argument, and prints what each returns.
 using System.Text.Encodings.Web;
 using System.Text.Json;
