@@ -101,7 +101,7 @@ public class TrabajosTests(ServicioFixture servicio)
         var entidadId = await CrearEntidad("CONFIGURAR");
 
         var primera = await servicio.Financiero.CrearConfiguracionConciliacionBancaria(Configuracion(entidadId));
-        var segunda = await servicio.Financiero.CrearConfiguracionConciliacionBancaria(Configuracion(entidadId));
+        var segunda = await servicio.Financiero.CrearConfiguracionConciliacionBancaria(Configuracion(entidadId) with { Campos = null });
 
         Assert.True(primera > 0);
         Assert.Equal(primera + 1, segunda);

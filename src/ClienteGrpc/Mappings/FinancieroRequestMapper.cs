@@ -24,7 +24,7 @@ public static class FinancieroRequestMapper
 
     public static CrearConfiguracionConciliacionBancariaRequest Map<T>(CrearConfiguracionConciliacionBancariaCommand command)
     {
-        // command.Campos must not be null. Select on null throws before the request is sent.
+        // A null command.Campos is sent as no fields, like an empty list.
         return new CrearConfiguracionConciliacionBancariaRequest
         {
             EntidadFinancieraId = command.EntidadFinancieraId,
@@ -40,7 +40,7 @@ public static class FinancieroRequestMapper
             ComercioId = command.ComercioId.ToString() ?? string.Empty,
             Campos =
             {
-                command.Campos.Select(campo => new CampoConfig
+                (command.Campos ?? []).Select(campo => new CampoConfig
                 {
                    FormulaCampoOrigen=campo.FormulaCampoOrigen,
                    NombreCampoDestino=campo.NombreCampoDestino,
