@@ -41,7 +41,7 @@ public static class UIDataResponseMapper
                 Icono = y.Icono,
                 Link = y.Link,
                 PosicionIcono = Enum.TryParse(y.PosicionIcono, out PosicionIconoBoton result)
-                    ? (PosicionIconoBoton)result
+                    ? result
                     : PosicionIconoBoton.start,
                 RolesPermitidos = y.RolesPermitidos,
                 Items = y.Items.Select(z => new ItemUIData
@@ -52,16 +52,14 @@ public static class UIDataResponseMapper
                     RolesPermitidos = z.RolesPermitidos,
                     Descripcion = z.Descripcion,
                     PosicionIcono = Enum.TryParse(z.PosicionIcono, out PosicionIconoBoton result1)
-                        ? (PosicionIconoBoton)result1
+                        ? result1
                         : PosicionIconoBoton.start
                 }).ToList()
             }).ToList()
         }).ToList();
 
 
-        var menuDto = new MenuDTO { Menu = menu };
-
-        return menuDto;
+        return new MenuDTO { Menu = menu };
     }
 
     /// <summary>
@@ -88,7 +86,7 @@ public static class UIDataResponseMapper
         // value, while button icon positions fall back to start (left). The reply must carry
         // BotonNavegacion and its Navegacion: Google.Protobuf leaves unset message fields null, so
         // reading them throws NullReferenceException.
-        var paginaDto = new PaginaDTO
+        return new PaginaDTO
         {
             Id = Guid.Parse(response.Id),
             PaginaId = response.PaginaId,
@@ -111,10 +109,10 @@ public static class UIDataResponseMapper
                     Icono = seccionesResponse.Icono,
                     Orden = seccionesResponse.Orden,
                     PosicionTitulo = Enum.TryParse(seccionesResponse.PosicionTitulo, out PosicionTexto result)
-                        ? (PosicionTexto)result
+                        ? result
                         : default,
                     PosicionSubTitulo = Enum.TryParse(seccionesResponse.PosicionSubTitulo, out PosicionTexto result1)
-                        ? (PosicionTexto)result1
+                        ? result1
                         : default
                 })
                 .ToList(),
@@ -126,7 +124,7 @@ public static class UIDataResponseMapper
                     Icono = accionesResponse.Icono,
                     PosicionIcono = Enum.TryParse(accionesResponse.PosicionIcono,
                         out PosicionIconoBoton result)
-                        ? (PosicionIconoBoton)result
+                        ? result
                         : PosicionIconoBoton.start,
                     Variante = accionesResponse.Variante
                 })
@@ -139,7 +137,7 @@ public static class UIDataResponseMapper
                 PosicionIcono =
                     Enum.TryParse(response.BotonNavegacion.PosicionIcono,
                         out PosicionIconoBoton result)
-                        ? (PosicionIconoBoton)result
+                        ? result
                         : PosicionIconoBoton.start,
                 Variante = response.BotonNavegacion.Variante,
                 Navegacion = new Navegacion
@@ -149,7 +147,5 @@ public static class UIDataResponseMapper
                 }
             }
         };
-
-        return paginaDto;
     }
 }
