@@ -2,7 +2,7 @@ using Microsoft.Extensions.DependencyInjection;
 using Valvidor.UI.Data.ClienteGrpc.Dto;
 using Valvidor.UI.Data.ClienteGrpc.ValueObject.UIData;
 using Valvidor.UI.Data.ClienteGrpc.ValueObject.UIData.Enums;
-using MenuUDIData = Valvidor.UI.Data.ClienteGrpc.ValueObject.UIData.Modulo;
+using MenuUIData = Valvidor.UI.Data.ClienteGrpc.ValueObject.UIData.Modulo;
 using MenuUIDataResponse = Valvidor.UI.Grpc.Modulo;
 using ItemUIData = Valvidor.UI.Data.ClienteGrpc.ValueObject.UIData.Item;
 using ItemUIDataResponse = Valvidor.UI.Grpc.Item;
@@ -30,28 +30,28 @@ public static class UIDataResponseMapper
         // GUID makes Guid.Parse throw, and the whole menu fails. Icon positions that do not parse
         // fall back to start (left). TryParse is case-sensitive here and also accepts numeric
         // strings, even outside the defined members.
-        var menu = response.Menu.Select(x => new MenuUDIData
+        var menu = response.Menu.Select(modulo => new MenuUIData
         {
-            Id = Guid.Parse(x.Id),
-            RolesPermitidos = x.RolesPermitidos,
-            Titulo = x.Titulo,
-            SubModulos = x.SubModulos.Select(y => new SubModuloUIData
+            Id = Guid.Parse(modulo.Id),
+            RolesPermitidos = modulo.RolesPermitidos,
+            Titulo = modulo.Titulo,
+            SubModulos = modulo.SubModulos.Select(subModulo => new SubModuloUIData
             {
-                Titulo = y.Titulo,
-                Icono = y.Icono,
-                Link = y.Link,
-                PosicionIcono = Enum.TryParse(y.PosicionIcono, out PosicionIconoBoton result)
+                Titulo = subModulo.Titulo,
+                Icono = subModulo.Icono,
+                Link = subModulo.Link,
+                PosicionIcono = Enum.TryParse(subModulo.PosicionIcono, out PosicionIconoBoton result)
                     ? result
                     : PosicionIconoBoton.start,
-                RolesPermitidos = y.RolesPermitidos,
-                Items = y.Items.Select(z => new ItemUIData
+                RolesPermitidos = subModulo.RolesPermitidos,
+                Items = subModulo.Items.Select(item => new ItemUIData
                 {
-                    Titulo = z.Titulo,
-                    Icono = z.Icono,
-                    Link = z.Link,
-                    RolesPermitidos = z.RolesPermitidos,
-                    Descripcion = z.Descripcion,
-                    PosicionIcono = Enum.TryParse(z.PosicionIcono, out PosicionIconoBoton result1)
+                    Titulo = item.Titulo,
+                    Icono = item.Icono,
+                    Link = item.Link,
+                    RolesPermitidos = item.RolesPermitidos,
+                    Descripcion = item.Descripcion,
+                    PosicionIcono = Enum.TryParse(item.PosicionIcono, out PosicionIconoBoton result1)
                         ? result1
                         : PosicionIconoBoton.start
                 }).ToList()
@@ -96,37 +96,37 @@ public static class UIDataResponseMapper
             MigaPan = response.MigaPan,
             Titulo = response.Titulo.Select(Map<Propiedad>).ToList(),
             SubTitulo = response.SubTitulo.Select(Map<Propiedad>).ToList(),
-            Secciones = response.Secciones.Select(seccionesResponse => new SeccionUIData
+            Secciones = response.Secciones.Select(seccionResponse => new SeccionUIData
                 {
-                    Id = Guid.Parse(seccionesResponse.Id),
-                    SeccionId = seccionesResponse.SeccionId,
-                    AgrupadorId = seccionesResponse.AgrupadorId,
-                    Descripcion = seccionesResponse.Descripcion,
-                    Titulo = seccionesResponse.Titulo.Select(Map<Propiedad>)
+                    Id = Guid.Parse(seccionResponse.Id),
+                    SeccionId = seccionResponse.SeccionId,
+                    AgrupadorId = seccionResponse.AgrupadorId,
+                    Descripcion = seccionResponse.Descripcion,
+                    Titulo = seccionResponse.Titulo.Select(Map<Propiedad>)
                         .ToList(),
-                    SubTitulo = seccionesResponse.SubTitulo.Select(Map<Propiedad>)
+                    SubTitulo = seccionResponse.SubTitulo.Select(Map<Propiedad>)
                         .ToList(),
-                    Icono = seccionesResponse.Icono,
-                    Orden = seccionesResponse.Orden,
-                    PosicionTitulo = Enum.TryParse(seccionesResponse.PosicionTitulo, out PosicionTexto result)
+                    Icono = seccionResponse.Icono,
+                    Orden = seccionResponse.Orden,
+                    PosicionTitulo = Enum.TryParse(seccionResponse.PosicionTitulo, out PosicionTexto result)
                         ? result
                         : default,
-                    PosicionSubTitulo = Enum.TryParse(seccionesResponse.PosicionSubTitulo, out PosicionTexto result1)
+                    PosicionSubTitulo = Enum.TryParse(seccionResponse.PosicionSubTitulo, out PosicionTexto result1)
                         ? result1
                         : default
                 })
                 .ToList(),
-            Acciones = response.Acciones.Select(accionesResponse => new BotonUIData
+            Acciones = response.Acciones.Select(accionResponse => new BotonUIData
                 {
-                    IdSeccion = accionesResponse.IdSeccion,
-                    BotonId = accionesResponse.BotonId,
-                    Etiqueta = accionesResponse.Etiqueta,
-                    Icono = accionesResponse.Icono,
-                    PosicionIcono = Enum.TryParse(accionesResponse.PosicionIcono,
+                    IdSeccion = accionResponse.IdSeccion,
+                    BotonId = accionResponse.BotonId,
+                    Etiqueta = accionResponse.Etiqueta,
+                    Icono = accionResponse.Icono,
+                    PosicionIcono = Enum.TryParse(accionResponse.PosicionIcono,
                         out PosicionIconoBoton result)
                         ? result
                         : PosicionIconoBoton.start,
-                    Variante = accionesResponse.Variante
+                    Variante = accionResponse.Variante
                 })
                 .ToList(),
             BotonNavegacion = new BotonNavegacion

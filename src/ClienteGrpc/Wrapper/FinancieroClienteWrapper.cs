@@ -53,16 +53,16 @@ public class FinancieroClienteWrapper : IFinancieroClienteWrapper
         return FinancieroResponseMapper.Map<CrearEntidadFinancieraDTO>(response);
     }
 
-    public async Task<ListarConfiguracionesConciliacionBancariaDTO> ListarConfiguracionesConciliacionBancaria(ListarConfiguracionesConciliacionBancariaCommand entidadFinanciera)
+    public async Task<ListarConfiguracionesConciliacionBancariaDTO> ListarConfiguracionesConciliacionBancaria(ListarConfiguracionesConciliacionBancariaCommand command)
     {
         // Sorting and paging values pass through unchanged. Any range checks on Skip and Take are
         // left to the service.
         var request = new ListarConfiguracionesConciliacionBancariaRequest
         {
-            SortBy = entidadFinanciera.SortBy,
-            SortOrder = entidadFinanciera.SortOrder,
-            Skip = entidadFinanciera.Skip,
-            Take = entidadFinanciera.Take
+            SortBy = command.SortBy,
+            SortOrder = command.SortOrder,
+            Skip = command.Skip,
+            Take = command.Take
         };
         var response = await _servicioFinancieroClient.ListarConfiguracionesConciliacionBancariaAsync(request);
         return FinancieroResponseMapper.Map<ListarConfiguracionesConciliacionBancariaDTO>(response);

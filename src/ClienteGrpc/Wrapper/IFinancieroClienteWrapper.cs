@@ -18,6 +18,6 @@ public interface IFinancieroClienteWrapper
     /// <summary>
     /// Paging and sorting are taken from the command object.
     /// </summary>
-    Task<ListarConfiguracionesConciliacionBancariaDTO> ListarConfiguracionesConciliacionBancaria(ListarConfiguracionesConciliacionBancariaCommand entidadFinanciera);
+    Task<ListarConfiguracionesConciliacionBancariaDTO> ListarConfiguracionesConciliacionBancaria(ListarConfiguracionesConciliacionBancariaCommand command);
 
 }
